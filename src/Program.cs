@@ -22,7 +22,7 @@ namespace Docx2GIF
                     {
                         // Strips every ".gif" in the output path, then appends a 1-based page
                         // suffix: "out.gif" with 3 pages gives out_1.gif, out_2.gif, out_3.gif.
-                        doc.SaveToImage(page, 1, (args[1].Replace(".gif", "")) + "_" + (page + 1).ToString() + ".gif", options);
+                        doc.SaveToImage(page, 1, args[1].Replace(".gif", "") + "_" + (page + 1) + ".gif", options);
                     }
                 }
                 else
