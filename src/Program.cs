@@ -31,7 +31,7 @@ namespace Docx2GIF
                 }
             }
             else
-                System.Console.WriteLine("Usage: Docx2GIF.exe <doc_file> <gif_file>");
+                Console.WriteLine("Usage: Docx2GIF.exe <doc_file> <gif_file>");
         }
     }
 }
