@@ -20,9 +20,9 @@ namespace Docx2GIF
                 {
                     for (int page=0; page < doc.PageCount; page++)
                     {
-                        // Strips every ".gif" in the output path, then appends a 1-based page
+                        // Strips a final ".gif" from the output path, then appends a 1-based page
                         // suffix: "out.gif" with 3 pages gives out_1.gif, out_2.gif, out_3.gif.
-                        doc.SaveToImage(page, 1, args[1].Replace(".gif", "") + "_" + (page + 1) + ".gif", options);
+                        doc.SaveToImage(page, 1, (args[1].EndsWith(".gif") ? args[1][..^4] : args[1]) + "_" + (page + 1) + ".gif", options);
                     }
                 }
                 else
